@@ -1,0 +1,12 @@
+using System.Collections.Concurrent;
+
+namespace Daldevel.Rpc.Proxy
+{
+    public interface ICalleeManager
+    {
+        /// <summary>
+        /// Registers an object so that it can receive incoming calls.
+        /// </summary>
+        void RegisterCallee(object callee);
+    }
+}
