@@ -1,5 +1,3 @@
-using System.Collections.Concurrent;
-
 namespace Daldevel.Rpc.Proxy
 {
     public interface ICalleeManager
